@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Management;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
@@ -49,6 +50,7 @@ namespace scm
         private string _baudrate;
         private MainWindow _main;
         private ManagementEventWatcher watcher;
+        private readonly object _probeLock = new object();
 
         public ConnectScanner(MainWindow mainWindow)
         {
@@ -58,10 +60,9 @@ namespace scm
 
             _main = mainWindow;
 
-            // Sorts ports numerically so COM10 follows COM9. A port name that does not parse as
-            // COM plus a number throws in Convert.ToInt32.
+            // Sorts ports by name length, then name, so COM10 follows COM9; any port name sorts.
             List<string> sortedList = SerialPort.GetPortNames()
-                                  .OrderBy(port => Convert.ToInt32(port.Replace("COM", string.Empty)))
+                                  .OrderBy(port => port.Length).ThenBy(port => port)
                                   .ToList();
             PortComboBox.ItemsSource = sortedList;
 
@@ -138,7 +139,7 @@ namespace scm
             var ports = SerialPort.GetPortNames();
 
             List<string> sortedList = ports
-                                  .OrderBy(port => Convert.ToInt32(port.Replace("COM", string.Empty)))
+                                  .OrderBy(port => port.Length).ThenBy(port => port)
                                   .ToList();
             Application.Current.Dispatcher.Invoke(() =>
             {
@@ -183,6 +184,10 @@ namespace scm
                     else
                     {
                         OnUpdateSupportDeviceUI(false);
+                        // The dialog stays open, so the port list is watched again.
+                        watcher = new ManagementEventWatcher(new WqlEventQuery("SELECT * FROM Win32_DeviceChangeEvent"));
+                        watcher.EventArrived += new EventArrivedEventHandler(Watcher_EventArrived);
+                        watcher.Start();
                     }
                 }
             });
@@ -213,8 +218,8 @@ namespace scm
                     _port = ((ComboBox)sender).SelectedItem as String;
                 });
 
-                // The selection and drop-down handlers can each start a probe on the same port,
-                // and nothing serialises them.
+                // The selection and drop-down handlers can each start a probe on the same port;
+                // IsSupportedDevice runs them one at a time.
                 if (!string.IsNullOrWhiteSpace(_port)
                     && !string.IsNullOrWhiteSpace(_baudrate)
                     && _port.ToLower().Contains("com"))
@@ -292,10 +297,12 @@ namespace scm
 
         /// <summary>
         /// Reopens the port with the given settings, sends the firmware query and checks the reply.
-        /// Any exception, including the argument checks, is reported as unsupported.
+        /// Any exception, including the argument checks, is reported as unsupported. Probes run one
+        /// at a time, and the busy indicator is cleared however the probe ends.
         /// </summary>
         private bool IsSupportedDevice(string port, string baudrate)
         {
+            Monitor.Enter(_probeLock);
             try
             {
                 if (string.IsNullOrWhiteSpace(port))
@@ -313,15 +320,17 @@ namespace scm
                 Application.Current.Dispatcher.Invoke(() => { busyIndicator.IsBusy = true; });
                 _main.SerialPortInitial(port, baudrate);
                 cmdGetFirmware = _main.SerialPortWrite(_main.device.GetFirmwareVersion);
-                // If an exception is thrown before this line, the busy indicator is not cleared
-                // here.
-                Application.Current.Dispatcher.Invoke(() => { busyIndicator.IsBusy = false; });
 
                 return (_main.device.CheckSupportDevice(cmdGetFirmware));
             }
             catch(Exception)
             {
                 return false;
+            }
+            finally
+            {
+                Application.Current.Dispatcher.Invoke(() => { busyIndicator.IsBusy = false; });
+                Monitor.Exit(_probeLock);
             }
         }
 
@@ -330,7 +339,7 @@ namespace scm
             await Task.Factory.StartNew(() =>
             {
                 List<string> sortedList = SerialPort.GetPortNames()
-                           .OrderBy(port => Convert.ToInt32(port.Replace("COM", string.Empty)))
+                           .OrderBy(port => port.Length).ThenBy(port => port)
                            .ToList();
                 Application.Current.Dispatcher.Invoke(() =>
                 {

@@ -374,9 +374,9 @@ namespace scm
         private void VerifyVersion()                                    
         {
             int version = GetMCUVersion();
-            // 130 is the joined-digit form of 1.3.0. Below it, and whenever the string cannot be
-            // parsed, the terminator setting is collapsed and so is left out of the MCU read and
-            // write lists.
+            // 130 is the joined-digit form of 1.3.0, from the first three parts of the version.
+            // Below it, and whenever the string cannot be parsed, the terminator setting is
+            // collapsed and so is left out of the MCU read and write lists.
             if (version >= 130)
             {
                 Settings[(ushort)MCU_ID.Terminator].IsVisibility = Visibility.Visible;
@@ -395,9 +395,15 @@ namespace scm
             {
                 String temp_value = "";
                 String temp_string = string_list[1];
-                for (int i = 0; i < temp_string.Length; i++)
+                // Only the first three parts count, so "V1.0.0.43" gives 100, not 10043.
+                int dots = 0;
+                for (int i = 0; i < temp_string.Length && dots < 3; i++)
                 {
                     char temp_char = temp_string[i];
+                    if (temp_char == '.')
+                    {
+                        dots++;
+                    }
                     if (Char.IsDigit(temp_char))
                     {
                         temp_value += temp_char.ToString();

@@ -115,7 +115,7 @@ namespace scm
 
         private static bool IsHexDigit(char c)
         {
-            byte b = (byte)c;
+            int b = c;
             if ((b >= 0x30) && (b <= 0x39)) // 0-9
                 return true;
             if ((b >= 0x41) && (b <= 0x46)) // A-F

@@ -959,7 +959,7 @@ defined as 240 decimal and 1, respectively.", true, Visibility.Visible);
 
             var imageFileFormatSelection = new BasicSetting((int)SE2707_Command.Image_File_Format_Selection, @"Select one of the options to select an image format appropriate for the system (BMP, TIFF, or JPEG).
 The imager stores captured images in the selected format.", true, Visibility.Visible);
-            imageFileFormatSelection.Attribute = "Image Brightness";
+            imageFileFormatSelection.Attribute = "Image File Format Selection";
             // Only "1", "3" and "4" are offered; there is no "2".
             imageFileFormatSelection.ValueDictionary.Add("1", "JPEG");
             imageFileFormatSelection.ValueDictionary.Add("3", "BMP");
@@ -971,7 +971,7 @@ The imager stores captured images in the selected format.", true, Visibility.Vis
             setting.Add(imageFileFormatSelection.ID, imageFileFormatSelection);
 
             var imageRotation = new BasicSetting((int)SE2707_Command.Image_Rotation, @"Select one of the options to rotate the image 0, 90,180, or 270 degrees.", true, Visibility.Visible);
-            imageRotation.Attribute = "Image Brightness";
+            imageRotation.Attribute = "Image Rotation";
             // The key counts quarter turns, and key × 90 gives the label, so "3" is 270 degrees.
             imageRotation.ValueDictionary.Add("0", "0");
             imageRotation.ValueDictionary.Add("1", "90");

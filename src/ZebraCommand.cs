@@ -137,8 +137,9 @@ namespace scm
 
             // Reading packet[0] throws on an empty array; the null check does not cover it.
             _length = packet[0];
-            // The total must be the length byte plus the two checksum bytes.
-            if ((_length + 2) != packet.Length)
+            // The total must be the length byte plus the two checksum bytes, and the length must
+            // cover the four header bytes read below.
+            if ((_length < 4) || ((_length + 2) != packet.Length))
             {
                 return false;
             }
