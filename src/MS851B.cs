@@ -152,11 +152,11 @@ namespace scm
         /// </summary>
         private void InitTreeViewSettings()
         {
-            foreach (string re in Enum.GetNames(typeof(SCM_Tree_Item_Name)))
+            foreach (string name in Enum.GetNames(typeof(SCM_Tree_Item_Name)))
             {
                 // Every tree node starts hidden. A node is shown only when at least one visible
                 // setting names it as Parent.
-                showTreeItem.Add(re, false);
+                showTreeItem.Add(name, false);
             }
 
             foreach (BasicSetting b in Settings.Values)
@@ -264,11 +264,10 @@ namespace scm
 
         private void HideCmd(Dictionary<UInt16, BasicSetting> setting)
         {
-            // IDs 145 and 140 come from the engine table, so this must run after InitEngineCmd or
-            // the indexer throws. Collapsed settings are left out of every upload and download
-            // list.
-            setting[145].IsVisibility = Visibility.Collapsed;
-            setting[140].IsVisibility = Visibility.Collapsed;
+            // Both IDs come from the engine table, so this must run after InitEngineCmd or the
+            // indexer throws. Collapsed settings are left out of every upload and download list.
+            setting[(UInt16)SE965.SE965_Command.Beeper_Tone].IsVisibility = Visibility.Collapsed;
+            setting[(UInt16)SE965.SE965_Command.Beeper_Value].IsVisibility = Visibility.Collapsed;
         }
 
 
@@ -450,13 +449,11 @@ namespace scm
         /// <returns></returns>
         public List<byte[]> UploadSettingCmdList()
         {
-            List<byte[]> cmdList = new List<byte[]>();
-
             List<byte[]> engineList = EngineUploadCommandList();
             List<byte[]> MCUList = MCUUploadCommandList();
 
             // Engine commands come before MCU commands in the returned list.
-            return cmdList.Concat(engineList.ToList()).Concat(MCUList.ToList()).ToList();
+            return engineList.Concat(MCUList).ToList();
         }
 
         /// <summary>
@@ -465,13 +462,11 @@ namespace scm
         /// <returns></returns>
         public List<byte[]> DownloadSettingCmdList()
         {
-            List<byte[]> cmdList = new List<byte[]>();
-
             List<byte[]> engineList = EngineDownloadCommandList();
             List<byte[]> MCUList = MCUDownloadCommandList();
 
             // Engine requests come before MCU requests in the returned list.
-            return cmdList.Concat(engineList.ToList()).Concat(MCUList.ToList()).ToList();
+            return engineList.Concat(MCUList).ToList();
         }
 
         /// <summary>
@@ -622,7 +617,7 @@ namespace scm
                         {
 
                             //Combine whole command list as a ZebraCommand
-                            ZebraCommand ZCmd = new ZebraCommand(0xC6, 0x04, 0x08, 0xff, cmdEngineList.ToArray());
+                            ZebraCommand ZCmd = new ZebraCommand(ZebraCommand.PARAM_SEND, ZebraCommand.SOURCE_HOST, 0x08, ZebraCommand.BEEP_MUTE, cmdEngineList.ToArray());
                             //Create MCUCommand command group
                             MCUCommand MCmd = new MCUCommand((byte)MCU_ID.EngineCmd, ZCmd.Packet.ToArray());
 
@@ -644,7 +639,7 @@ namespace scm
             if (cmdEngineList.Count > 0)
             {
                 //Combine whole command list as a ZebraCommand
-                ZebraCommand ZCmd = new ZebraCommand(0xC6, 0x04, 0x08, 0xff, cmdEngineList.ToArray());
+                ZebraCommand ZCmd = new ZebraCommand(ZebraCommand.PARAM_SEND, ZebraCommand.SOURCE_HOST, 0x08, ZebraCommand.BEEP_MUTE, cmdEngineList.ToArray());
                 //Create MCUCommand command group
                 MCUCommand MCmd = new MCUCommand((byte)MCU_ID.EngineCmd, ZCmd.Packet.ToArray());
 
@@ -685,7 +680,7 @@ namespace scm
             if (cmdEngineList.Count > 0)
             {
                 //Combine whole command list as a ZebraCommand
-                ZebraCommand ZCmd = new ZebraCommand(0xC7, 0x04, 0x0, 0x0, cmdEngineList.ToArray());
+                ZebraCommand ZCmd = new ZebraCommand(ZebraCommand.PARAM_REQUEST, ZebraCommand.SOURCE_HOST, 0x0, 0x0, cmdEngineList.ToArray());
                 //Create MCUCommand command group
                 MCUCommand MCmd = new MCUCommand((byte)MCU_ID.GetEngineParam, ZCmd.Packet.ToArray());
 

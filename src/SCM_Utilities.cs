@@ -150,13 +150,13 @@ namespace scm
         // length range: 1-8
         public static int GetBitValue(int value, int startIndex, int length)
         {
-            int a = value >> startIndex;
-            int b = 1;
+            int shifted = value >> startIndex;
+            int mask = 1;
             for (int i = 0; i < (length - 1); i++)
             {
-                b = (b << 1) + 1;
+                mask = (mask << 1) + 1;
             }
-            return (a & b);
+            return (shifted & mask);
         }
     }
 }

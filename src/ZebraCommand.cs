@@ -287,10 +287,9 @@ namespace scm
                 sum[1] += data[i];
             }
 
-            byte[] x = new byte[2] { 0xFF, 0xFF };
             byte[] result = new byte[2];
-            result[0] = (byte)(sum[0] ^ x[0]);
-            result[1] = (byte)(sum[1] ^ x[1]);
+            result[0] = (byte)(sum[0] ^ 0xFF);
+            result[1] = (byte)(sum[1] ^ 0xFF);
             // Adding 1 to the inverted low byte 0xFF carries into the high byte.
             if (result[1] == 0xFF)
             {

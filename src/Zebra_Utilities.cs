@@ -61,9 +61,9 @@ namespace scm
             {
                 // 1byte prefix/2bytes
                 data.Add(0xF8);
-                string temp = param.ToString("X4");
-                data.Add(SCM_Utilities.GetByte(temp, 0));
-                data.Add(SCM_Utilities.GetByte(temp, 1));
+                string hex = param.ToString("X4");
+                data.Add(SCM_Utilities.GetByte(hex, 0));
+                data.Add(SCM_Utilities.GetByte(hex, 1));
             }
             else
             {
