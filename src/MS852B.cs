@@ -289,58 +289,58 @@ namespace scm
             // The keys "0" to "4" are the byte values written to and read from the device. The
             // default SelectedValue must match one of the texts, or building a write command
             // fails.
-            BasicSetting bs_2111 = new BasicSetting((ushort)MCU_ID.Terminator, "Select one of the following options to set an option for terminator", true, Visibility.Visible);
-            bs_2111.Attribute = "Terminator";
-            bs_2111.ValueDictionary.Add("0", "None");
-            bs_2111.ValueDictionary.Add("1", "CR");
-            bs_2111.ValueDictionary.Add("2", "LF");
-            bs_2111.ValueDictionary.Add("3", "CRLF");
-            bs_2111.ValueDictionary.Add("4", "TAB");
-            bs_2111.SelectedValue = "CR";
-            bs_2111.DataType = Parm_Data_Type.MCUSetting;
-            bs_2111.Permission = Parm_Permission.R | Parm_Permission.P;
-            bs_2111.Parent = SCM_Tree_Item_Name.MiscellaneousOptions;
-            setting.Add(bs_2111.ID, bs_2111);
+            BasicSetting termParm = new BasicSetting((ushort)MCU_ID.Terminator, "Select one of the following options to set an option for terminator", true, Visibility.Visible);
+            termParm.Attribute = "Terminator";
+            termParm.ValueDictionary.Add("0", "None");
+            termParm.ValueDictionary.Add("1", "CR");
+            termParm.ValueDictionary.Add("2", "LF");
+            termParm.ValueDictionary.Add("3", "CRLF");
+            termParm.ValueDictionary.Add("4", "TAB");
+            termParm.SelectedValue = "CR";
+            termParm.DataType = Parm_Data_Type.MCUSetting;
+            termParm.Permission = Parm_Permission.R | Parm_Permission.P;
+            termParm.Parent = SCM_Tree_Item_Name.MiscellaneousOptions;
+            setting.Add(termParm.ID, termParm);
 
-            BasicSetting bs_3000 = new BasicSetting((ushort)MCU_ID.TriggerButton, "Enable/Disable the trigger button.", true, Visibility.Visible);
-            bs_3000.Attribute = "Trigger Button";
-            bs_3000.ValueDictionary.Add("0", "Disable");
-            bs_3000.ValueDictionary.Add("1", "Enable");
-            bs_3000.SelectedValue = "Enable";
-            bs_3000.DataType = Parm_Data_Type.MCUSetting;
-            bs_3000.Permission = Parm_Permission.R | Parm_Permission.P;
-            bs_3000.Parent = SCM_Tree_Item_Name.UserPreferences;
-            setting.Add(bs_3000.ID, bs_3000);
+            BasicSetting triggerButtonParm = new BasicSetting((ushort)MCU_ID.TriggerButton, "Enable/Disable the trigger button.", true, Visibility.Visible);
+            triggerButtonParm.Attribute = "Trigger Button";
+            triggerButtonParm.ValueDictionary.Add("0", "Disable");
+            triggerButtonParm.ValueDictionary.Add("1", "Enable");
+            triggerButtonParm.SelectedValue = "Enable";
+            triggerButtonParm.DataType = Parm_Data_Type.MCUSetting;
+            triggerButtonParm.Permission = Parm_Permission.R | Parm_Permission.P;
+            triggerButtonParm.Parent = SCM_Tree_Item_Name.UserPreferences;
+            setting.Add(triggerButtonParm.ID, triggerButtonParm);
 
-            BasicSetting bs_3006 = new BasicSetting((ushort)MCU_ID.DataACKNAK, "Enable/Disable return ACK/NAK after receive data.", true, Visibility.Visible);
-            bs_3006.Attribute = "Data ACK/NAK";
-            bs_3006.ValueDictionary.Add("0", "Disable");
-            bs_3006.ValueDictionary.Add("1", "Enable");
-            bs_3006.SelectedValue = "Disable";
-            bs_3006.DataType = Parm_Data_Type.MCUSetting;
-            bs_3006.Permission = Parm_Permission.R | Parm_Permission.P;
-            bs_3006.Parent = SCM_Tree_Item_Name.MiscellaneousOptions;
-            setting.Add(bs_3006.ID, bs_3006);
+            BasicSetting DataACKNAKParm = new BasicSetting((ushort)MCU_ID.DataACKNAK, "Enable/Disable return ACK/NAK after receive data.", true, Visibility.Visible);
+            DataACKNAKParm.Attribute = "Data ACK/NAK";
+            DataACKNAKParm.ValueDictionary.Add("0", "Disable");
+            DataACKNAKParm.ValueDictionary.Add("1", "Enable");
+            DataACKNAKParm.SelectedValue = "Disable";
+            DataACKNAKParm.DataType = Parm_Data_Type.MCUSetting;
+            DataACKNAKParm.Permission = Parm_Permission.R | Parm_Permission.P;
+            DataACKNAKParm.Parent = SCM_Tree_Item_Name.MiscellaneousOptions;
+            setting.Add(DataACKNAKParm.ID, DataACKNAKParm);
 
-            BasicSetting bs_3008 = new BasicSetting((ushort)MCU_ID.AutoConnect, "Enable/Disable the auto connection.", true, Visibility.Visible);
-            bs_3008.Attribute = "Auto Connection";
-            bs_3008.ValueDictionary.Add("0", "Disable");
-            bs_3008.ValueDictionary.Add("1", "Enable");
-            bs_3008.SelectedValue = "Enable";
-            bs_3008.DataType = Parm_Data_Type.MCUSetting;
-            bs_3008.Permission = Parm_Permission.R | Parm_Permission.P;
-            bs_3008.Parent = SCM_Tree_Item_Name.UserPreferences;
-            setting.Add(bs_3008.ID, bs_3008);
+            BasicSetting AutoConnectParm = new BasicSetting((ushort)MCU_ID.AutoConnect, "Enable/Disable the auto connection.", true, Visibility.Visible);
+            AutoConnectParm.Attribute = "Auto Connection";
+            AutoConnectParm.ValueDictionary.Add("0", "Disable");
+            AutoConnectParm.ValueDictionary.Add("1", "Enable");
+            AutoConnectParm.SelectedValue = "Enable";
+            AutoConnectParm.DataType = Parm_Data_Type.MCUSetting;
+            AutoConnectParm.Permission = Parm_Permission.R | Parm_Permission.P;
+            AutoConnectParm.Parent = SCM_Tree_Item_Name.UserPreferences;
+            setting.Add(AutoConnectParm.ID, AutoConnectParm);
 
-            BasicSetting bs_3010 = new BasicSetting((ushort)MCU_ID.BTSignalCheckingLevel, "Enable/Disable Bluetooth Signal Checking Level.", true, Visibility.Visible);
-            bs_3010.Attribute = "Bluetooth Signal Checking Level";
-            bs_3010.ValueDictionary.Add("0", "Normal");
-            bs_3010.ValueDictionary.Add("1", "Higher");
-            bs_3010.SelectedValue = "Normal";
-            bs_3010.DataType = Parm_Data_Type.MCUSetting;
-            bs_3010.Permission = Parm_Permission.R | Parm_Permission.P;
-            bs_3010.Parent = SCM_Tree_Item_Name.UserPreferences;
-            setting.Add(bs_3010.ID, bs_3010);
+            BasicSetting BTSignalCheckingLevelParm = new BasicSetting((ushort)MCU_ID.BTSignalCheckingLevel, "Enable/Disable Bluetooth Signal Checking Level.", true, Visibility.Visible);
+            BTSignalCheckingLevelParm.Attribute = "Bluetooth Signal Checking Level";
+            BTSignalCheckingLevelParm.ValueDictionary.Add("0", "Normal");
+            BTSignalCheckingLevelParm.ValueDictionary.Add("1", "Higher");
+            BTSignalCheckingLevelParm.SelectedValue = "Normal";
+            BTSignalCheckingLevelParm.DataType = Parm_Data_Type.MCUSetting;
+            BTSignalCheckingLevelParm.Permission = Parm_Permission.R | Parm_Permission.P;
+            BTSignalCheckingLevelParm.Parent = SCM_Tree_Item_Name.UserPreferences;
+            setting.Add(BTSignalCheckingLevelParm.ID, BTSignalCheckingLevelParm);
         }
         private void HideCmd(Dictionary<UInt16, BasicSetting> setting)
         {
@@ -355,18 +355,18 @@ namespace scm
             }
             // These fixed IDs must exist in the engine set built by SE2707.InitEngineCmd; a
             // missing one throws KeyNotFoundException during construction.
-            setting[(ushort)0x0243].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0244].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0270].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0038].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0274].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0091].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x008C].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0068].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x006A].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x0069].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x006D].IsVisibility = Visibility.Collapsed;
-            setting[(ushort)0x00EB].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.User_Programmable_Supplementals1].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.User_Programmable_Supplementals2].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Mirrored_Image].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Beep_After_Good_Decode].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Beeper_Duration].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Beeper_Tone].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Beeper_Value].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Suffix1].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Suffix2].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Prefix].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.FN1_Substitution_Values].IsVisibility = Visibility.Collapsed;
+            setting[(ushort)SE2707.SE2707_Command.Scan_Data_Transmission_Format].IsVisibility = Visibility.Collapsed;
 
         }
         #endregion
@@ -440,7 +440,7 @@ namespace scm
             }
             // 0x21 is the system information reply. Any other reply means the device was not
             // identified.
-            if (mcu_cmd.ID != 0x21)
+            if (mcu_cmd.ID != (byte)MCU_ID.GetFirmwareVersion)
             {//21	System Information
                 return false;
             }
@@ -466,23 +466,21 @@ namespace scm
         public List<byte[]> UploadSettingCmdList()
         {
 
-            List<Byte[]> cmdList = new List<byte[]>();
             List<byte[]> engineCmdList = this.EngineUploadCommandList();
             List<byte[]> mcuCmdList = this.MCUUploadCommandList();
             // Engine packets always come before MCU packets. Both lists are rebuilt from the
             // current Settings on each call.
-            return cmdList.Concat(engineCmdList).Concat(mcuCmdList).ToList();
+            return engineCmdList.Concat(mcuCmdList).ToList();
         }
 
         #endregion
         #region DowloadSettingCmdList
         public List<byte[]> DownloadSettingCmdList()
         {
-            List<Byte[]> cmdList = new List<byte[]>();
             List<byte[]> engineCmdList = this.EngineDownloadCommandList();
             List<byte[]> mcuCmdList = this.MCUDownloadCommandList();
 
-            return cmdList.Concat(engineCmdList).Concat(mcuCmdList).ToList();
+            return engineCmdList.Concat(mcuCmdList).ToList();
         }
 
         #endregion
@@ -573,7 +571,7 @@ namespace scm
 
             // 讀取所有掃描頭設定點
             List<ushort> param_list = Settings.Keys.ToList();
-            List<byte> com_param_data = new List<byte>(); ;
+            List<byte> com_param_data = new List<byte>();
             int count = 0;
 
             foreach (ushort param in param_list)
@@ -616,12 +614,12 @@ namespace scm
                         // 71, with any remainder sent after the loop.
                         if (count > 70)
                         {
-                            scm.ZebraCommand zc = new scm.ZebraCommand(0xC6,
-                                                       0x04, 0x08, 0xFF,
-                                                       (byte[])com_param_data.ToArray());
+                            scm.ZebraCommand zc = new scm.ZebraCommand(ZebraCommand.PARAM_SEND,
+                                                       ZebraCommand.SOURCE_HOST, 0x08, ZebraCommand.BEEP_MUTE,
+                                                       com_param_data.ToArray());
                             // The engine packet (0xC6 with its fixed header bytes) is wrapped
                             // inside an MCU packet with ID 0x95 for transport.
-                            scm.MCUCommand mcu = new scm.MCUCommand(0x95, (byte[])zc.Packet.ToArray());
+                            scm.MCUCommand mcu = new scm.MCUCommand((byte)MCU_ID.EngineCmd, zc.Packet.ToArray());
                             return_list.Add(mcu.fullPackaget().ToArray());
                             com_param_data.Clear();
                             count = 0;
@@ -633,10 +631,10 @@ namespace scm
             }
             if (com_param_data.Count > 0)
             {
-                scm.ZebraCommand zc = new scm.ZebraCommand(0xC6,
-                                                       0x04, 0x08, 0xFF,
-                                                       (byte[])com_param_data.ToArray());
-                scm.MCUCommand mcu = new scm.MCUCommand(0x95, (byte[])zc.Packet.ToArray());
+                scm.ZebraCommand zc = new scm.ZebraCommand(ZebraCommand.PARAM_SEND,
+                                                       ZebraCommand.SOURCE_HOST, 0x08, ZebraCommand.BEEP_MUTE,
+                                                       com_param_data.ToArray());
+                scm.MCUCommand mcu = new scm.MCUCommand((byte)MCU_ID.EngineCmd, zc.Packet.ToArray());
                 return_list.Add(mcu.fullPackaget().ToArray());
             }
             return return_list;
@@ -652,7 +650,7 @@ namespace scm
 
             // 讀取所有掃描頭設定點
             List<ushort> param_list = Settings.Keys.ToList();
-            List<byte> com_param_data = new List<byte>(); ;
+            List<byte> com_param_data = new List<byte>();
             int count = 0;
 
             foreach (ushort param in param_list)
@@ -672,12 +670,12 @@ namespace scm
                         // packet, 71 in each later one.
                         if (count > 70)
                         {
-                            scm.ZebraCommand zc = new scm.ZebraCommand(0xC7,
-                                                       0x04, 0x00, 0x00,
-                                                       (byte[])com_param_data.ToArray());
+                            scm.ZebraCommand zc = new scm.ZebraCommand(ZebraCommand.PARAM_REQUEST,
+                                                       ZebraCommand.SOURCE_HOST, 0x00, 0x00,
+                                                       com_param_data.ToArray());
                             // The engine read packet (0xC7) is wrapped in an MCU packet with ID
                             // 0x94.
-                            scm.MCUCommand mcu = new scm.MCUCommand(0x94, (byte[])zc.Packet.ToArray());
+                            scm.MCUCommand mcu = new scm.MCUCommand((byte)MCU_ID.GetEngineParam, zc.Packet.ToArray());
                             return_list.Add(mcu.fullPackaget().ToArray());
                             com_param_data.Clear();
                             count = 0;
@@ -689,10 +687,10 @@ namespace scm
             }
             if (com_param_data.Count > 0)
             {
-                scm.ZebraCommand zc = new scm.ZebraCommand(0xC7,
-                                                       0x04, 0x00, 0x00,
-                                                       (byte[])com_param_data.ToArray());
-                scm.MCUCommand mcu = new scm.MCUCommand(0x94, (byte[])zc.Packet.ToArray());
+                scm.ZebraCommand zc = new scm.ZebraCommand(ZebraCommand.PARAM_REQUEST,
+                                                       ZebraCommand.SOURCE_HOST, 0x00, 0x00,
+                                                       com_param_data.ToArray());
+                scm.MCUCommand mcu = new scm.MCUCommand((byte)MCU_ID.GetEngineParam, zc.Packet.ToArray());
                 return_list.Add(mcu.fullPackaget().ToArray());
 
             }
@@ -717,27 +715,27 @@ namespace scm
                     {
                         continue;
                     }
-                    byte dataLength = 0;
+                    byte id = 0;
                     byte param_value = 0;
                     switch ((MCU_ID)param)
                     {
                         case MCU_ID.TriggerButton:
-                            // dataLength is used as the MCU command ID here. Each write ID is one
-                            // more than the matching read ID in MCUDownloadCommandList, for
-                            // example 0x91 to write and 0x90 to read the trigger button.
-                            dataLength = 0x91;
+                            // Each write ID is one more than the matching read ID in
+                            // MCUDownloadCommandList, for example 0x91 to write and 0x90 to read
+                            // the trigger button.
+                            id = (byte)MCU_ID.InSetTriggerButton;
                             break;
                         case MCU_ID.DataACKNAK:
-                            dataLength = 0x97;
+                            id = (byte)MCU_ID.InSetDataAckNak;
                             break;
                         case MCU_ID.AutoConnect:
-                            dataLength = 0x99;
+                            id = (byte)MCU_ID.InSetAutoConnect;
                             break;
                         case MCU_ID.BTSignalCheckingLevel:
-                            dataLength = 0x9B;
+                            id = (byte)MCU_ID.InSetBtSignalCheckingLevel;
                             break;
                         case MCU_ID.Terminator:
-                            dataLength = 0x9D;
+                            id = (byte)MCU_ID.InSetTerminator;
                             break;
                         // MCU settings without a known command ID are skipped instead of producing
                         // a packet.
@@ -749,7 +747,7 @@ namespace scm
                     // byte from 0 to 4 for the settings defined in InitMCUCmd.
                     param_value = (byte)GetKeyOfSelectValue(param);
                     List<byte> param_data = Zebra_Utilities.GetValueCmdPacket(param);
-                    MCUCommand mcu = new MCUCommand(dataLength, (byte)param_value);
+                    MCUCommand mcu = new MCUCommand(id, param_value);
                     //寫出設定
                     return_list.Add(mcu.fullPackaget().ToArray());
                 }
@@ -769,7 +767,7 @@ namespace scm
 
             foreach (ushort param in param_list)
             {
-                byte dataLength = 0;
+                byte getID = 0;
                 if (this.Settings[param].DataType.Equals(Parm_Data_Type.MCUSetting))
                 {
                     //將設定強制改成Visibility才能上
@@ -780,19 +778,19 @@ namespace scm
                     switch ((MCU_ID)param)
                     {
                         case MCU_ID.TriggerButton:
-                            dataLength = 0x90;
+                            getID = (byte)MCU_ID.InGetTriggerButton;
                             break;
                         case MCU_ID.DataACKNAK:
-                            dataLength = 0x96;
+                            getID = (byte)MCU_ID.InGetDataAckNak;
                             break;
                         case MCU_ID.BTSignalCheckingLevel:
-                            dataLength = 0x9A;
+                            getID = (byte)MCU_ID.InGetBtSignalCheckingLevel;
                             break;
                         case MCU_ID.Terminator:
-                            dataLength = 0x9C;
+                            getID = (byte)MCU_ID.InGetTerminator;
                             break;
                         case MCU_ID.AutoConnect:
-                            dataLength = 0x98;
+                            getID = (byte)MCU_ID.InGetAutoConnect;
                             break;
                         default:
                             //忽略不應抓取的參數
@@ -802,7 +800,7 @@ namespace scm
                     List<byte> param_data = Zebra_Utilities.GetValueCmdPacket(param);
                     // A read request carries no data. The reply is decoded in SyncSetting by its
                     // matching GET case.
-                    MCUCommand mcu = new MCUCommand(dataLength);
+                    MCUCommand mcu = new MCUCommand(getID);
                     //寫出設定
                     return_list.Add(mcu.fullPackaget().ToArray());
                 }
@@ -843,7 +841,7 @@ namespace scm
                             // instead. For every other key, an unknown value throws
                             // KeyNotFoundException partway through the loop, leaving earlier
                             // settings already updated.
-                            if (key==0x88)
+                            if (key == (ushort)SE2707.SE2707_Command.Decode_Session_Timeout)
                             {
                                 if (!this.Settings[key].ValueDictionary.ContainsKey(value.ToString()))
                                 {
