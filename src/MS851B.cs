@@ -831,14 +831,14 @@ namespace scm
                         ZebraCommand zebra = new ZebraCommand();
                         if (zebra.Decode(pkt.Data))
                         {
-                            Dictionary<UInt16, byte[]> Zebra_tempList = Zebra_Utilities.ParseData(zebra.Data);
+                            Dictionary<UInt16, byte[]> engineParams = Zebra_Utilities.ParseData(zebra.Data);
 
-                            foreach (UInt16 key in Zebra_tempList.Keys)
+                            foreach (UInt16 key in engineParams.Keys)
                             {
                                 // Each reply value is hex text turned into a decimal key, so "0A"
                                 // becomes 10 and looks up "10". An ID missing from Settings, or a
                                 // value missing from its dictionary, throws KeyNotFoundException.
-                                int programNumber = int.Parse(SCM_Utilities.GetString(Zebra_tempList[key]), System.Globalization.NumberStyles.HexNumber);
+                                int programNumber = int.Parse(SCM_Utilities.GetString(engineParams[key]), System.Globalization.NumberStyles.HexNumber);
 
                                 Settings[key].SelectedValue = Settings[key].ValueDictionary[programNumber.ToString()];
                             }
